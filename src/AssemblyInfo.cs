@@ -1,0 +1,4 @@
+using System.Reflection;
+
+[assembly: AssemblyVersion(AssemblyProperties.AssemblyVersion)]
+[assembly: AssemblyFileVersion(AssemblyProperties.AssemblyFileVersion)]
