@@ -1,7 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using Microsoft.Extensions.Configuration;
 using Xunit;
 
 namespace BriviNex.EasySparkplug.Tests;
@@ -39,31 +35,5 @@ public class EasySparkplugConsumerTests
         var hostDescriptor = original.ImplicitHostDescriptor;
         clone.ImplicitHostDescriptor = new SparkplugHostDescriptor(Broker, "other");
         Assert.Same(hostDescriptor, original.ImplicitHostDescriptor);
-    }
-
-    [Fact]
-    public void ContainerConstructorAddsToContainerThatDisposesIt()
-    {
-        var container = new Container();
-        var consumer = new EasySparkplugConsumer(container);
-        var disposed = false;
-        consumer.Disposed += (_, _) => disposed = true;
-
-        Assert.Same(consumer, Assert.Single(container.Components));
-        container.Dispose();
-        Assert.True(disposed);
-    }
-
-    [Fact]
-    public void ConfigurationConstructorLeavesDefaults()
-    {
-        IConfiguration configuration = new ConfigurationBuilder()
-            .AddInMemoryCollection(new Dictionary<string, string> { ["HostId"] = "host" })
-            .Build();
-
-        var fromConfiguration = new EasySparkplugConsumer(configuration);
-
-        Assert.Null(fromConfiguration.ImplicitHostDescriptor);
-        Assert.Null(fromConfiguration.SystemDescriptor);
     }
 }

@@ -1,7 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using Microsoft.Extensions.Configuration;
 using Xunit;
 
 namespace BriviNex.EasySparkplug.Tests;
@@ -47,33 +43,5 @@ public class EasySparkplugEdgeNodeTests
         clone.SystemDescriptor = null;
         Assert.Equal("group", original.GroupId);
         Assert.NotNull(original.SystemDescriptor);
-    }
-
-    [Fact]
-    public void ContainerConstructorAddsToContainerThatDisposesIt()
-    {
-        var container = new Container();
-        var edgeNode = new EasySparkplugEdgeNode(container);
-        var disposed = false;
-        edgeNode.Disposed += (_, _) => disposed = true;
-
-        Assert.Same(edgeNode, Assert.Single(container.Components));
-        container.Dispose();
-        Assert.True(disposed);
-    }
-
-    [Fact]
-    public void ConfigurationConstructorLeavesDefaults()
-    {
-        IConfiguration configuration = new ConfigurationBuilder()
-            .AddInMemoryCollection(new Dictionary<string, string> { ["GroupId"] = "group" })
-            .Build();
-
-        var fromConfiguration = new EasySparkplugEdgeNode(configuration);
-        var plain = new EasySparkplugEdgeNode();
-
-        Assert.Equal((plain.GroupId, plain.EdgeNodeId, plain.PrimaryHostId), (fromConfiguration.GroupId, fromConfiguration.EdgeNodeId, fromConfiguration.PrimaryHostId));
-        Assert.Null(fromConfiguration.SystemDescriptor);
-        Assert.Null(fromConfiguration.ImplicitHostDescriptor);
     }
 }

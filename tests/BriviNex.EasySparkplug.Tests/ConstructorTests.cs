@@ -1,12 +1,47 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using Microsoft.Extensions.Configuration;
 using Xunit;
 
 namespace BriviNex.EasySparkplug.Tests;
 
-public class NullArgumentTests
+public class ConstructorTests
 {
+    [Fact]
+    public void ContainerConstructorsAddToContainerThatDisposesThem()
+    {
+        var container = new Container();
+        var consumer = new EasySparkplugConsumer(container);
+        var edgeNode = new EasySparkplugEdgeNode(container);
+        var disposed = 0;
+        consumer.Disposed += (_, _) => disposed++;
+        edgeNode.Disposed += (_, _) => disposed++;
+
+        Assert.Equal(new IComponent[] { consumer, edgeNode }, container.Components.Cast<IComponent>());
+        container.Dispose();
+        Assert.Equal(2, disposed);
+    }
+
+    [Fact]
+    public void ConfigurationConstructorsLeaveDefaults()
+    {
+        IConfiguration configuration = new ConfigurationBuilder()
+            .AddInMemoryCollection(new Dictionary<string, string> { ["HostId"] = "host", ["GroupId"] = "group" })
+            .Build();
+
+        var consumer = new EasySparkplugConsumer(configuration);
+        Assert.Null(consumer.ImplicitHostDescriptor);
+        Assert.Null(consumer.SystemDescriptor);
+
+        var edgeNode = new EasySparkplugEdgeNode(configuration);
+        var plain = new EasySparkplugEdgeNode();
+        Assert.Equal((plain.GroupId, plain.EdgeNodeId, plain.PrimaryHostId), (edgeNode.GroupId, edgeNode.EdgeNodeId, edgeNode.PrimaryHostId));
+        Assert.Null(edgeNode.SystemDescriptor);
+        Assert.Null(edgeNode.ImplicitHostDescriptor);
+    }
+
     [Fact]
     public void EachPublicConstructorRejectsNullNamingTheArgument()
     {
