@@ -101,12 +101,12 @@ internal static class AssemblyNames
         /// <summary>
         /// Full name of BriviNex.EasyOpcClassicRaw.amd64 assembly.
         /// </summary>
-        public const string EasyOpcClassicRaw_amd64 = "App_Web_BriviNex.EasyOpcClassicRaw.amd64, Version=5.83.0.2, Culture=neutral, PublicKeyToken=6faddca41dacb409";
+        public const string EasyOpcClassicRaw_amd64 = "BriviNex.EasyOpcClassicRaw.amd64, Version=5.83.0.2, Culture=neutral, PublicKeyToken=6faddca41dacb409";
 
         /// <summary>
         /// Full name of BriviNex.EasyOpcClassicRaw.x86 assembly.
         /// </summary>
-        public const string EasyOpcClassicRaw_x86 = "App_Web_BriviNex.EasyOpcClassicRaw.x86, Version=5.83.0.2, Culture=neutral, PublicKeyToken=6faddca41dacb409";
+        public const string EasyOpcClassicRaw_x86 = "BriviNex.EasyOpcClassicRaw.x86, Version=5.83.0.2, Culture=neutral, PublicKeyToken=6faddca41dacb409";
 
         /// <summary>
         /// Full name of BriviNex.EasyOpcForms assembly.
