@@ -1,5 +1,3 @@
-using BriviNexBaseLibInternal = BriviNex.BaseLib.Internal;
-
 namespace BriviNex.BaseLib.Internal
 {
 
